@@ -1,0 +1,34 @@
+using System;
+using System.Data.Common;
+using Microsoft.EntityFrameworkCore;
+using UnitTest.EFModel.Models.Mapping;
+
+namespace UnitTest.EFModel.Models
+{
+    public partial class scmtmsContext : DbContext
+    {
+        private DbConnection _connection;
+        protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
+        {
+            optionsBuilder.UseLazyLoadingProxies();//启用延迟加载
+            string connectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=sample_test;user id=quantum;password=<password>;Character Set=utf8;Allow Zero Datetime=true;persistsecurityinfo=True;Convert Zero Datetime=true;pooling=true;MaximumPoolsize=3000;";
+            optionsBuilder.UseMySql(connectionString);
+        }
+
+        public scmtmsContext()
+        {
+        }
+        public scmtmsContext(DbConnection dbConection)
+        {
+            _connection = dbConection;
+        }
+
+        public DbSet<v_list_shipment_invoice> v_list_shipment_invoice { get; set; }
+
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+
+            modelBuilder.ApplyConfiguration(new v_list_shipment_invoiceMap());
+        }
+    }
+}
