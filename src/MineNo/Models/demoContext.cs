@@ -32,7 +32,7 @@ namespace UnitTest.EFModel.Models
             {
                 if (Connection is OracleConnection)
                 {
-                    optionsBuilder.UseOracle(Connection, (b) => { b.UseOracleSQLCompatibility("11"); });
+                    optionsBuilder.UseOracle(Connection, (b) => { b.UseOracleSQLCompatibility(OracleSQLCompatibility.DatabaseVersion19); });
                     optionsBuilder.UseLoggerFactory(factory);
                 }
                 else if (Connection is SqlConnection)
@@ -41,13 +41,13 @@ namespace UnitTest.EFModel.Models
                 }
                 else
                 {
-                    optionsBuilder.UseMySql(Connection);
+                    optionsBuilder.UseMySql(Connection, ServerVersion.AutoDetect(Connection.ConnectionString));
                 }
                 optionsBuilder.AddInterceptors(new SQLServerNoLockInterceptor(), new AutoRouteRwCommandInterceptor());
                 return;
             }
             string connectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=demo;user id=FrameworkTest;password=<password>;Character Set=utf8;persistsecurityinfo=True;Allow Zero Datetime=true;Convert Zero Datetime=true;pooling=true;MaximumPoolsize=3000;";
-            optionsBuilder.UseMySql(connectionString);
+            optionsBuilder.UseMySql(connectionString, ServerVersion.AutoDetect(connectionString));
             optionsBuilder.UseLoggerFactory(factory);
             optionsBuilder.AddInterceptors(new SQLServerNoLockInterceptor(), new AutoRouteRwCommandInterceptor());
             optionsBuilder.UseLazyLoadingProxies();//启用延迟加载       

@@ -11,8 +11,13 @@ namespace UnitTest.EFModel.Models
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
             optionsBuilder.UseLazyLoadingProxies();//启用延迟加载
+            if (_connection != null)
+            {
+                optionsBuilder.UseMySql(_connection, ServerVersion.AutoDetect(_connection.ConnectionString));
+                return;
+            }
             string connectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=sample_test;user id=quantum;password=<password>;Character Set=utf8;Allow Zero Datetime=true;persistsecurityinfo=True;Convert Zero Datetime=true;pooling=true;MaximumPoolsize=3000;";
-            optionsBuilder.UseMySql(connectionString);
+            optionsBuilder.UseMySql(connectionString, ServerVersion.AutoDetect(connectionString));
         }
 
         public scmtmsContext()

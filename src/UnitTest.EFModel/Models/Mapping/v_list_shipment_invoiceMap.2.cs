@@ -4,9 +4,9 @@ using UnitTest.EFModel.Models;
 
 namespace UnitTest.EFModel.Models.Mapping
 {
-    public class v_list_shipment_invoiceMap : IEntityTypeConfiguration<v_list_shipment_invoice>
+    public partial class v_list_shipment_invoiceMap : IEntityTypeConfiguration<v_list_shipment_invoice>
     {
-        public void Configure(EntityTypeBuilder<v_list_shipment_invoice> builder)
+        partial void OnConfigurePartial(EntityTypeBuilder<v_list_shipment_invoice> builder)
         {
             // Primary Key
             builder.HasKey(t => new { t.INVOICE_GID });

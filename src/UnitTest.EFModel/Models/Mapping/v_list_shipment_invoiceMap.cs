@@ -5,8 +5,12 @@ namespace UnitTest.EFModel.Models.Mapping
 {
     public partial class v_list_shipment_invoiceMap : IEntityTypeConfiguration<v_list_shipment_invoice>
     {
+        partial void OnConfigurePartial(EntityTypeBuilder<v_list_shipment_invoice> builder);
+
         public void Configure(EntityTypeBuilder<v_list_shipment_invoice> builder)
         {
+            OnConfigurePartial(builder);
+
             // Primary Key
             builder.HasKey(t => t.INVOICE_GID);
 
