@@ -31,7 +31,7 @@ namespace UnitTest.EFModel.Tests
                 db.warning_item.Add(new warning_item { WI_GUID = warningGid, QUERY_TEMP_GID = "T1", CREATED_BY = "test", CREATED_DATE = new DateTime(2026, 12, 11) });
                 db.SaveChanges();
             }
-            using (var db = MariaDb())
+            using (var db = new demoContext())
             {
                 Assert.Equal("pen", db.item.Single(i => i.ITEM_GID == itemGid).ITEM_NAME);
                 Assert.Equal("blue", db.item_detail.Single(d => d.ITEM_GID == itemGid).DETAIL_NAME);

@@ -46,7 +46,7 @@ namespace UnitTest.EFModel.Models
                 optionsBuilder.AddInterceptors(new SQLServerNoLockInterceptor(), new AutoRouteRwCommandInterceptor());
                 return;
             }
-            string connectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=demo;user id=FrameworkTest;password=<password>;Character Set=utf8;persistsecurityinfo=True;Allow Zero Datetime=true;Convert Zero Datetime=true;pooling=true;MaximumPoolsize=3000;";
+            string connectionString = GetConnectionString(DeploymentType.DATA_WRITE);
             optionsBuilder.UseMySql(connectionString, ServerVersion.AutoDetect(connectionString));
             optionsBuilder.UseLoggerFactory(factory);
             optionsBuilder.AddInterceptors(new SQLServerNoLockInterceptor(), new AutoRouteRwCommandInterceptor());

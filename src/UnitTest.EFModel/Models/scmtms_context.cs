@@ -1,6 +1,7 @@
 using System;
 using System.Data.Common;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Configuration;
 using UnitTest.EFModel.Models.Mapping;
 
 namespace UnitTest.EFModel.Models
@@ -16,7 +17,7 @@ namespace UnitTest.EFModel.Models
                 optionsBuilder.UseMySql(_connection, ServerVersion.AutoDetect(_connection.ConnectionString));
                 return;
             }
-            string connectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=sample_test;user id=quantum;password=<password>;Character Set=utf8;Allow Zero Datetime=true;persistsecurityinfo=True;Convert Zero Datetime=true;pooling=true;MaximumPoolsize=3000;";
+            string connectionString = new ConfigurationBuilder().SetBasePath(AppContext.BaseDirectory).AddJsonFile("appsettings.json", optional: true).Build().GetConnectionString("scmtmsContext");
             optionsBuilder.UseMySql(connectionString, ServerVersion.AutoDetect(connectionString));
         }
 
