@@ -10,7 +10,7 @@ namespace Quantum.FrameWorkCore.EFEx
     /// </summary>
     public abstract class QuantumDbContext : DbContext
     {
-        static readonly IConfiguration configuration = new ConfigurationBuilder()
+        internal static readonly IConfiguration configuration = new ConfigurationBuilder()
             .SetBasePath(AppContext.BaseDirectory)
             .AddJsonFile("appsettings.json", optional: true)
             .Build();

@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
+using Quantum.FrameWorkCore.EFEx;
 using UnitTest.EFModel.Models.Mapping;
 
 namespace UnitTest.EFModel.Models
@@ -17,7 +18,7 @@ namespace UnitTest.EFModel.Models
                 optionsBuilder.UseMySql(_connection, ServerVersion.AutoDetect(_connection.ConnectionString));
                 return;
             }
-            string connectionString = new ConfigurationBuilder().SetBasePath(AppContext.BaseDirectory).AddJsonFile("appsettings.json", optional: true).Build().GetConnectionString("scmtmsContext");
+            string connectionString = QuantumDbContext.configuration.GetConnectionString("scmtmsContext");
             optionsBuilder.UseMySql(connectionString, ServerVersion.AutoDetect(connectionString));
         }
 
